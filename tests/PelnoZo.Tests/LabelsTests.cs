@@ -1,3 +1,4 @@
+using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -23,7 +24,7 @@ namespace PelnoZo.Tests
         [Fact]
         public void ImagePropertyReadsThePlaceholder()
         {
-            Assert.Equal(File.ReadAllBytes("Placeholder.png"), Labels.Add_Img);
+            Assert.Equal(File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "Placeholder.png")), Labels.Add_Img);
         }
 
         [Fact]
