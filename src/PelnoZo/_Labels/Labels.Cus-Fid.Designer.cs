@@ -36,8 +36,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] Customers_Img {
             get {
-                object obj = ResourceManager.GetObject("Customers_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Customers_Img", resourceCulture);
             }
         }
         
@@ -61,8 +60,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] CustPackingSlip_Img {
             get {
-                object obj = ResourceManager.GetObject("CustPackingSlip_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("CustPackingSlip_Img", resourceCulture);
             }
         }
         
@@ -104,8 +102,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] DailyClosing_Img {
             get {
-                object obj = ResourceManager.GetObject("DailyClosing_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("DailyClosing_Img", resourceCulture);
             }
         }
         
@@ -141,8 +138,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] DailyRead_Img {
             get {
-                object obj = ResourceManager.GetObject("DailyRead_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("DailyRead_Img", resourceCulture);
             }
         }
         
@@ -154,8 +150,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] Dashboard_Img {
             get {
-                object obj = ResourceManager.GetObject("Dashboard_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Dashboard_Img", resourceCulture);
             }
         }
         
@@ -371,8 +366,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] Default_Img {
             get {
-                object obj = ResourceManager.GetObject("Default_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Default_Img", resourceCulture);
             }
         }
         
@@ -420,8 +414,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] Delete_Img {
             get {
-                object obj = ResourceManager.GetObject("Delete_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Delete_Img", resourceCulture);
             }
         }
         
@@ -439,8 +432,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] Department_Img {
             get {
-                object obj = ResourceManager.GetObject("Department_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Department_Img", resourceCulture);
             }
         }
         
@@ -464,8 +456,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] Deposit_Img {
             get {
-                object obj = ResourceManager.GetObject("Deposit_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Deposit_Img", resourceCulture);
             }
         }
         
@@ -543,8 +534,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] DeviceKitchen_Img {
             get {
-                object obj = ResourceManager.GetObject("DeviceKitchen_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("DeviceKitchen_Img", resourceCulture);
             }
         }
         
@@ -556,15 +546,13 @@ namespace PelnoZo._Labels {
         
         public static byte[] DeviceTable_Img {
             get {
-                object obj = ResourceManager.GetObject("DeviceTable_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("DeviceTable_Img", resourceCulture);
             }
         }
         
         public static byte[] DeviceTotem_Img {
             get {
-                object obj = ResourceManager.GetObject("DeviceTotem_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("DeviceTotem_Img", resourceCulture);
             }
         }
         
@@ -576,8 +564,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] DeviceWaiter_Img {
             get {
-                object obj = ResourceManager.GetObject("DeviceWaiter_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("DeviceWaiter_Img", resourceCulture);
             }
         }
         
@@ -745,8 +732,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] Documents_Img {
             get {
-                object obj = ResourceManager.GetObject("Documents_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Documents_Img", resourceCulture);
             }
         }
         
@@ -890,8 +876,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] Edit_Img {
             get {
-                object obj = ResourceManager.GetObject("Edit_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Edit_Img", resourceCulture);
             }
         }
         
@@ -1185,8 +1170,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] Events_Img {
             get {
-                object obj = ResourceManager.GetObject("Events_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Events_Img", resourceCulture);
             }
         }
         
@@ -1222,8 +1206,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] ExpIn_Img {
             get {
-                object obj = ResourceManager.GetObject("ExpIn_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ExpIn_Img", resourceCulture);
             }
         }
         
@@ -1253,8 +1236,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] Expirations_Img {
             get {
-                object obj = ResourceManager.GetObject("Expirations_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Expirations_Img", resourceCulture);
             }
         }
         
@@ -1278,8 +1260,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] Export_Img {
             get {
-                object obj = ResourceManager.GetObject("Export_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Export_Img", resourceCulture);
             }
         }
         
@@ -1309,8 +1290,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] ExportStatistic_Img {
             get {
-                object obj = ResourceManager.GetObject("ExportStatistic_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ExportStatistic_Img", resourceCulture);
             }
         }
         
@@ -1322,8 +1302,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] ExportToDevice_Img {
             get {
-                object obj = ResourceManager.GetObject("ExportToDevice_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ExportToDevice_Img", resourceCulture);
             }
         }
         
@@ -1407,8 +1386,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] Fidelity_Img {
             get {
-                object obj = ResourceManager.GetObject("Fidelity_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Fidelity_Img", resourceCulture);
             }
         }
         
@@ -1420,8 +1398,7 @@ namespace PelnoZo._Labels {
         
         public static byte[] FidelityCard_Img {
             get {
-                object obj = ResourceManager.GetObject("FidelityCard_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("FidelityCard_Img", resourceCulture);
             }
         }
         

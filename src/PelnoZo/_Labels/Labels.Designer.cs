@@ -29,8 +29,7 @@ namespace PelnoZo._Labels {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("PelnoZo._Labels.Labels", typeof(Labels).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("PelnoZo._Labels.Labels", typeof(Labels).Assembly);
                 }
                 return resourceMan;
             }
@@ -55,8 +54,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] _2_Pulsante_CX_2_B {
             get {
-                object obj = ResourceManager.GetObject("_2_Pulsante_CX_2_B", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("_2_Pulsante_CX_2_B", resourceCulture);
             }
         }
         
@@ -74,8 +72,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] AbortSend_Img {
             get {
-                object obj = ResourceManager.GetObject("AbortSend_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("AbortSend_Img", resourceCulture);
             }
         }
         
@@ -102,8 +99,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Account_Img {
             get {
-                object obj = ResourceManager.GetObject("Account_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Account_Img", resourceCulture);
             }
         }
         
@@ -139,8 +135,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] AccountingAccounts_Img {
             get {
-                object obj = ResourceManager.GetObject("AccountingAccounts_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("AccountingAccounts_Img", resourceCulture);
             }
         }
         
@@ -185,8 +180,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] AccountingValueLedgerEntry_Img {
             get {
-                object obj = ResourceManager.GetObject("AccountingValueLedgerEntry_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("AccountingValueLedgerEntry_Img", resourceCulture);
             }
         }
         
@@ -285,8 +279,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Add_Img {
             get {
-                object obj = ResourceManager.GetObject("Add_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Add_Img", resourceCulture);
             }
         }
         
@@ -313,8 +306,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] AddImg_Img {
             get {
-                object obj = ResourceManager.GetObject("AddImg_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("AddImg_Img", resourceCulture);
             }
         }
         
@@ -522,8 +514,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] AdvancedStatistic_Img {
             get {
-                object obj = ResourceManager.GetObject("AdvancedStatistic_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("AdvancedStatistic_Img", resourceCulture);
             }
         }
         
@@ -811,8 +802,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Alerts_Img {
             get {
-                object obj = ResourceManager.GetObject("Alerts_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Alerts_Img", resourceCulture);
             }
         }
         
@@ -1363,8 +1353,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] AssignServerSlave_Img {
             get {
-                object obj = ResourceManager.GetObject("AssignServerSlave_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("AssignServerSlave_Img", resourceCulture);
             }
         }
         
@@ -1626,8 +1615,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Balances_Img {
             get {
-                object obj = ResourceManager.GetObject("Balances_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Balances_Img", resourceCulture);
             }
         }
         
@@ -1672,8 +1660,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Barcode_Img {
             get {
-                object obj = ResourceManager.GetObject("Barcode_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Barcode_Img", resourceCulture);
             }
         }
         
@@ -1682,8 +1669,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] BarcodeRead_Img {
             get {
-                object obj = ResourceManager.GetObject("BarcodeRead_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("BarcodeRead_Img", resourceCulture);
             }
         }
         
@@ -1818,8 +1804,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Bills_Img {
             get {
-                object obj = ResourceManager.GetObject("Bills_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Bills_Img", resourceCulture);
             }
         }
         
@@ -1846,8 +1831,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Blocked_Img {
             get {
-                object obj = ResourceManager.GetObject("Blocked_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Blocked_Img", resourceCulture);
             }
         }
         
@@ -1919,8 +1903,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Buffer_Img {
             get {
-                object obj = ResourceManager.GetObject("Buffer_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Buffer_Img", resourceCulture);
             }
         }
         
@@ -2073,8 +2056,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Calendar_Img {
             get {
-                object obj = ResourceManager.GetObject("Calendar_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Calendar_Img", resourceCulture);
             }
         }
         
@@ -2110,8 +2092,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] CancelTicket_Img {
             get {
-                object obj = ResourceManager.GetObject("CancelTicket_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("CancelTicket_Img", resourceCulture);
             }
         }
         

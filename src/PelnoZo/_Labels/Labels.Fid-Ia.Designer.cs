@@ -44,8 +44,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] File_Img {
             get {
-                object obj = ResourceManager.GetObject("File_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("File_Img", resourceCulture);
             }
         }
 
@@ -132,8 +131,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Folder_Img {
             get {
-                object obj = ResourceManager.GetObject("Folder_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Folder_Img", resourceCulture);
             }
         }
 
@@ -142,8 +140,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] FolderSearch_Img {
             get {
-                object obj = ResourceManager.GetObject("FolderSearch_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("FolderSearch_Img", resourceCulture);
             }
         }
 
@@ -248,8 +245,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] General_Img {
             get {
-                object obj = ResourceManager.GetObject("General_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("General_Img", resourceCulture);
             }
         }
 
@@ -264,8 +260,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Generate_Img {
             get {
-                object obj = ResourceManager.GetObject("Generate_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Generate_Img", resourceCulture);
             }
         }
 
@@ -280,8 +275,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] GenerateInvoiceXml_Img {
             get {
-                object obj = ResourceManager.GetObject("GenerateInvoiceXml_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("GenerateInvoiceXml_Img", resourceCulture);
             }
         }
 
@@ -314,8 +308,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] GenItemList_Img {
             get {
-                object obj = ResourceManager.GetObject("GenItemList_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("GenItemList_Img", resourceCulture);
             }
         }
 
@@ -348,8 +341,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] GiftCard_Img {
             get {
-                object obj = ResourceManager.GetObject("GiftCard_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("GiftCard_Img", resourceCulture);
             }
         }
 
@@ -448,8 +440,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] GroupItem_Img {
             get {
-                object obj = ResourceManager.GetObject("GroupItem_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("GroupItem_Img", resourceCulture);
             }
         }
 

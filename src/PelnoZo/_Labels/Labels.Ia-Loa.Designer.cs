@@ -243,8 +243,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] Import_Img {
             get {
-                object obj = ResourceManager.GetObject("Import_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Import_Img", resourceCulture);
             }
         }
 
@@ -280,8 +279,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ImportCeDi_Img {
             get {
-                object obj = ResourceManager.GetObject("ImportCeDi_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ImportCeDi_Img", resourceCulture);
             }
         }
 
@@ -497,8 +495,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] Info_Img {
             get {
-                object obj = ResourceManager.GetObject("Info_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Info_Img", resourceCulture);
             }
         }
 
@@ -672,8 +669,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] Inventary_Img {
             get {
-                object obj = ResourceManager.GetObject("Inventary_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Inventary_Img", resourceCulture);
             }
         }
 
@@ -871,8 +867,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ItemLedgerEntry_Img {
             get {
-                object obj = ResourceManager.GetObject("ItemLedgerEntry_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ItemLedgerEntry_Img", resourceCulture);
             }
         }
 
@@ -902,8 +897,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] itemlists_img {
             get {
-                object obj = ResourceManager.GetObject("itemlists_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("itemlists_img", resourceCulture);
             }
         }
 
@@ -933,8 +927,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ItemPrefix_Img {
             get {
-                object obj = ResourceManager.GetObject("ItemPrefix_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ItemPrefix_Img", resourceCulture);
             }
         }
 
@@ -946,8 +939,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] Items_Img {
             get {
-                object obj = ResourceManager.GetObject("Items_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Items_Img", resourceCulture);
             }
         }
 
@@ -959,8 +951,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ItemsAdjust_Img {
             get {
-                object obj = ResourceManager.GetObject("ItemsAdjust_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ItemsAdjust_Img", resourceCulture);
             }
         }
 
@@ -978,8 +969,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ItemsBulkUpdate_Img {
             get {
-                object obj = ResourceManager.GetObject("ItemsBulkUpdate_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ItemsBulkUpdate_Img", resourceCulture);
             }
         }
 
@@ -991,8 +981,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ItemsCategories_Img {
             get {
-                object obj = ResourceManager.GetObject("ItemsCategories_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ItemsCategories_Img", resourceCulture);
             }
         }
 
@@ -1010,8 +999,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ItemsConfiguration_Img {
             get {
-                object obj = ResourceManager.GetObject("ItemsConfiguration_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ItemsConfiguration_Img", resourceCulture);
             }
         }
 
@@ -1035,8 +1023,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ItemsReport_Img {
             get {
-                object obj = ResourceManager.GetObject("ItemsReport_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ItemsReport_Img", resourceCulture);
             }
         }
 
@@ -1054,8 +1041,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ItemsStock_Img {
             get {
-                object obj = ResourceManager.GetObject("ItemsStock_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ItemsStock_Img", resourceCulture);
             }
         }
 
@@ -1109,8 +1095,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ItemValueLedgerEntry_Img {
             get {
-                object obj = ResourceManager.GetObject("ItemValueLedgerEntry_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ItemValueLedgerEntry_Img", resourceCulture);
             }
         }
 
@@ -1122,8 +1107,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ItemVariant_Img {
             get {
-                object obj = ResourceManager.GetObject("ItemVariant_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ItemVariant_Img", resourceCulture);
             }
         }
 
@@ -1285,8 +1269,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] Ledger_Img {
             get {
-                object obj = ResourceManager.GetObject("Ledger_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Ledger_Img", resourceCulture);
             }
         }
 
@@ -1316,8 +1299,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] License_Img {
             get {
-                object obj = ResourceManager.GetObject("License_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("License_Img", resourceCulture);
             }
         }
 
@@ -1431,8 +1413,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ListText_Img {
             get {
-                object obj = ResourceManager.GetObject("ListText_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ListText_Img", resourceCulture);
             }
         }
 
@@ -1444,8 +1425,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] LoadChangedPrice_Img {
             get {
-                object obj = ResourceManager.GetObject("LoadChangedPrice_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("LoadChangedPrice_Img", resourceCulture);
             }
         }
 
@@ -1457,8 +1437,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] LoadDocLine_Img {
             get {
-                object obj = ResourceManager.GetObject("LoadDocLine_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("LoadDocLine_Img", resourceCulture);
             }
         }
 
@@ -1476,8 +1455,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] LoadFromDevice_Img {
             get {
-                object obj = ResourceManager.GetObject("LoadFromDevice_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("LoadFromDevice_Img", resourceCulture);
             }
         }
     }

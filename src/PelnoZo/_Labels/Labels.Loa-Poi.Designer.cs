@@ -45,8 +45,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] LoadFromTicket_Img {
             get {
-                object obj = ResourceManager.GetObject("LoadFromTicket_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("LoadFromTicket_Img", resourceCulture);
             }
         }
         
@@ -79,8 +78,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] LoadPReorder_Img {
             get {
-                object obj = ResourceManager.GetObject("LoadPReorder_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("LoadPReorder_Img", resourceCulture);
             }
         }
 
@@ -107,8 +105,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Logo_ARD_Img {
             get {
-                object obj = ResourceManager.GetObject("Logo_ARD_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Logo_ARD_Img", resourceCulture);
             }
         }
 
@@ -144,8 +141,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] LotsAndExp_Img {
             get {
-                object obj = ResourceManager.GetObject("LotsAndExp_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("LotsAndExp_Img", resourceCulture);
             }
         }
 
@@ -235,8 +231,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] MainAccount_Img {
             get {
-                object obj = ResourceManager.GetObject("MainAccount_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("MainAccount_Img", resourceCulture);
             }
         }
 
@@ -254,8 +249,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] MainCategory_Img {
             get {
-                object obj = ResourceManager.GetObject("MainCategory_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("MainCategory_Img", resourceCulture);
             }
         }
 
@@ -300,8 +294,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Management_Img {
             get {
-                object obj = ResourceManager.GetObject("Management_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Management_Img", resourceCulture);
             }
         }
 
@@ -328,8 +321,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] MargeObject_Img {
             get {
-                object obj = ResourceManager.GetObject("MargeObject_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("MargeObject_Img", resourceCulture);
             }
         }
 
@@ -473,8 +465,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Maximize_img {
             get {
-                object obj = ResourceManager.GetObject("Maximize_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Maximize_img", resourceCulture);
             }
         }
 
@@ -573,8 +564,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] MeatControls_Img {
             get {
-                object obj = ResourceManager.GetObject("MeatControls_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("MeatControls_Img", resourceCulture);
             }
         }
 
@@ -601,8 +591,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Menu_Img {
             get {
-                object obj = ResourceManager.GetObject("Menu_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Menu_Img", resourceCulture);
             }
         }
 
@@ -638,8 +627,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] MenuItems_Img {
             get {
-                object obj = ResourceManager.GetObject("MenuItems_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("MenuItems_Img", resourceCulture);
             }
         }
 
@@ -666,8 +654,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Minimize_Img {
             get {
-                object obj = ResourceManager.GetObject("Minimize_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Minimize_Img", resourceCulture);
             }
         }
 
@@ -721,8 +708,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Monitor_Img {
             get {
-                object obj = ResourceManager.GetObject("Monitor_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Monitor_Img", resourceCulture);
             }
         }
 
@@ -803,8 +789,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] CYNEREN_Img {
             get {
-                object obj = ResourceManager.GetObject("CYNEREN_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("CYNEREN_Img", resourceCulture);
             }
         }
 
@@ -831,8 +816,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] CynerenVpn_Img {
             get {
-                object obj = ResourceManager.GetObject("CynerenVpn_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("CynerenVpn_Img", resourceCulture);
             }
         }
 
@@ -859,8 +843,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Next_Img {
             get {
-                object obj = ResourceManager.GetObject("Next_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Next_Img", resourceCulture);
             }
         }
 
@@ -1040,8 +1023,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_Eight_img {
             get {
-                object obj = ResourceManager.GetObject("Number_Eight_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_Eight_img", resourceCulture);
             }
         }
 
@@ -1050,8 +1032,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_EightWait_img {
             get {
-                object obj = ResourceManager.GetObject("Number_EightWait_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_EightWait_img", resourceCulture);
             }
         }
 
@@ -1060,8 +1041,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_Five_img {
             get {
-                object obj = ResourceManager.GetObject("Number_Five_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_Five_img", resourceCulture);
             }
         }
 
@@ -1070,8 +1050,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_Four_img {
             get {
-                object obj = ResourceManager.GetObject("Number_Four_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_Four_img", resourceCulture);
             }
         }
 
@@ -1080,8 +1059,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_Nine_img {
             get {
-                object obj = ResourceManager.GetObject("Number_Nine_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_Nine_img", resourceCulture);
             }
         }
 
@@ -1090,8 +1068,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_NineWait_img {
             get {
-                object obj = ResourceManager.GetObject("Number_NineWait_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_NineWait_img", resourceCulture);
             }
         }
 
@@ -1100,8 +1077,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_One_img {
             get {
-                object obj = ResourceManager.GetObject("Number_One_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_One_img", resourceCulture);
             }
         }
 
@@ -1110,8 +1086,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_Seven_img {
             get {
-                object obj = ResourceManager.GetObject("Number_Seven_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_Seven_img", resourceCulture);
             }
         }
 
@@ -1120,8 +1095,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_SevenWait_img {
             get {
-                object obj = ResourceManager.GetObject("Number_SevenWait_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_SevenWait_img", resourceCulture);
             }
         }
 
@@ -1130,8 +1104,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_Six_img {
             get {
-                object obj = ResourceManager.GetObject("Number_Six_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_Six_img", resourceCulture);
             }
         }
 
@@ -1140,8 +1113,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_SixWait_img {
             get {
-                object obj = ResourceManager.GetObject("Number_SixWait_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_SixWait_img", resourceCulture);
             }
         }
 
@@ -1150,8 +1122,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_Ten_img {
             get {
-                object obj = ResourceManager.GetObject("Number_Ten_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_Ten_img", resourceCulture);
             }
         }
 
@@ -1160,8 +1131,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_TenWait_img {
             get {
-                object obj = ResourceManager.GetObject("Number_TenWait_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_TenWait_img", resourceCulture);
             }
         }
 
@@ -1170,8 +1140,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_Three_img {
             get {
-                object obj = ResourceManager.GetObject("Number_Three_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_Three_img", resourceCulture);
             }
         }
 
@@ -1180,8 +1149,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Number_Two_img {
             get {
-                object obj = ResourceManager.GetObject("Number_Two_img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Number_Two_img", resourceCulture);
             }
         }
 
@@ -1190,8 +1158,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] NumberFiveWait_Img {
             get {
-                object obj = ResourceManager.GetObject("NumberFiveWait_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("NumberFiveWait_Img", resourceCulture);
             }
         }
 
@@ -1200,8 +1167,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] NumberFourWait_Img {
             get {
-                object obj = ResourceManager.GetObject("NumberFourWait_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("NumberFourWait_Img", resourceCulture);
             }
         }
 
@@ -1210,8 +1176,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] NumberOneWait_Img {
             get {
-                object obj = ResourceManager.GetObject("NumberOneWait_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("NumberOneWait_Img", resourceCulture);
             }
         }
 
@@ -1220,8 +1185,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] NumberThreeWait_Img {
             get {
-                object obj = ResourceManager.GetObject("NumberThreeWait_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("NumberThreeWait_Img", resourceCulture);
             }
         }
 
@@ -1230,8 +1194,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] NumberTwoWait_Img {
             get {
-                object obj = ResourceManager.GetObject("NumberTwoWait_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("NumberTwoWait_Img", resourceCulture);
             }
         }
 
@@ -1402,8 +1365,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] OpenDrawner_Img {
             get {
-                object obj = ResourceManager.GetObject("OpenDrawner_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("OpenDrawner_Img", resourceCulture);
             }
         }
 
@@ -1484,8 +1446,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Operations_Img {
             get {
-                object obj = ResourceManager.GetObject("Operations_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Operations_Img", resourceCulture);
             }
         }
 
@@ -1548,8 +1509,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Orders_Img {
             get {
-                object obj = ResourceManager.GetObject("Orders_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Orders_Img", resourceCulture);
             }
         }
 
@@ -1882,8 +1842,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] PaymentMethod_Img {
             get {
-                object obj = ResourceManager.GetObject("PaymentMethod_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("PaymentMethod_Img", resourceCulture);
             }
         }
 
@@ -1982,8 +1941,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Payments_Img {
             get {
-                object obj = ResourceManager.GetObject("Payments_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Payments_Img", resourceCulture);
             }
         }
 
@@ -2010,8 +1968,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] PaymentsLedgerEntry_Img {
             get {
-                object obj = ResourceManager.GetObject("PaymentsLedgerEntry_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("PaymentsLedgerEntry_Img", resourceCulture);
             }
         }
 
@@ -2092,8 +2049,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] PaymentTypes_Img {
             get {
-                object obj = ResourceManager.GetObject("PaymentTypes_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("PaymentTypes_Img", resourceCulture);
             }
         }
 
@@ -2201,8 +2157,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Plu_Img {
             get {
-                object obj = ResourceManager.GetObject("Plu_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Plu_Img", resourceCulture);
             }
         }
 

@@ -9,8 +9,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] PointFidelityLedgerEntry_Img {
             get {
-                object obj = ResourceManager.GetObject("PointFidelityLedgerEntry_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("PointFidelityLedgerEntry_Img", resourceCulture);
             }
         }
         
@@ -109,8 +108,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] PreBillDelivery_Img {
             get {
-                object obj = ResourceManager.GetObject("PreBillDelivery_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("PreBillDelivery_Img", resourceCulture);
             }
         }
         
@@ -128,8 +126,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Prefix_Img {
             get {
-                object obj = ResourceManager.GetObject("Prefix_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Prefix_Img", resourceCulture);
             }
         }
         
@@ -147,8 +144,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Previus_Img {
             get {
-                object obj = ResourceManager.GetObject("Previus_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Previus_Img", resourceCulture);
             }
         }
         
@@ -166,8 +162,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Price_Img {
             get {
-                object obj = ResourceManager.GetObject("Price_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Price_Img", resourceCulture);
             }
         }
         
@@ -248,8 +243,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] PriceGroups_Img {
             get {
-                object obj = ResourceManager.GetObject("PriceGroups_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("PriceGroups_Img", resourceCulture);
             }
         }
         
@@ -375,8 +369,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Printer_Img {
             get {
-                object obj = ResourceManager.GetObject("Printer_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Printer_Img", resourceCulture);
             }
         }
         
@@ -448,8 +441,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] PrintLabels_Img {
             get {
-                object obj = ResourceManager.GetObject("PrintLabels_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("PrintLabels_Img", resourceCulture);
             }
         }
         
@@ -494,8 +486,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Promo_Img {
             get {
-                object obj = ResourceManager.GetObject("Promo_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Promo_Img", resourceCulture);
             }
         }
         
@@ -792,8 +783,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Rates_Img {
             get {
-                object obj = ResourceManager.GetObject("Rates_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Rates_Img", resourceCulture);
             }
         }
         
@@ -865,8 +855,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] ReadFidelityCard_Img {
             get {
-                object obj = ResourceManager.GetObject("ReadFidelityCard_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ReadFidelityCard_Img", resourceCulture);
             }
         }
         
@@ -1001,8 +990,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] ReImportDailySell_Img {
             get {
-                object obj = ResourceManager.GetObject("ReImportDailySell_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ReImportDailySell_Img", resourceCulture);
             }
         }
         
@@ -1020,8 +1008,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] RemoteSuport_Img {
             get {
-                object obj = ResourceManager.GetObject("RemoteSuport_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("RemoteSuport_Img", resourceCulture);
             }
         }
         
@@ -1084,8 +1071,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Report_Img {
             get {
-                object obj = ResourceManager.GetObject("Report_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Report_Img", resourceCulture);
             }
         }
         
@@ -1166,8 +1152,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] RePrintTicket_Img {
             get {
-                object obj = ResourceManager.GetObject("RePrintTicket_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("RePrintTicket_Img", resourceCulture);
             }
         }
         
@@ -1185,8 +1170,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] ReSendSell_Img {
             get {
-                object obj = ResourceManager.GetObject("ReSendSell_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ReSendSell_Img", resourceCulture);
             }
         }
         
@@ -1240,8 +1224,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] RestartAppAutomaticCash_Img {
             get {
-                object obj = ResourceManager.GetObject("RestartAppAutomaticCash_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("RestartAppAutomaticCash_Img", resourceCulture);
             }
         }
         
@@ -1277,8 +1260,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] RestaurantCategories_Img {
             get {
-                object obj = ResourceManager.GetObject("RestaurantCategories_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("RestaurantCategories_Img", resourceCulture);
             }
         }
         
@@ -1503,8 +1485,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] RestaurantHalls_Img {
             get {
-                object obj = ResourceManager.GetObject("RestaurantHalls_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("RestaurantHalls_Img", resourceCulture);
             }
         }
         
@@ -1522,8 +1503,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] RestaurantIngredients_Img {
             get {
-                object obj = ResourceManager.GetObject("RestaurantIngredients_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("RestaurantIngredients_Img", resourceCulture);
             }
         }
         
@@ -1613,8 +1593,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] RestaurantTableLayout_Img {
             get {
-                object obj = ResourceManager.GetObject("RestaurantTableLayout_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("RestaurantTableLayout_Img", resourceCulture);
             }
         }
         
@@ -1632,8 +1611,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] RestaurantTableService_Img {
             get {
-                object obj = ResourceManager.GetObject("RestaurantTableService_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("RestaurantTableService_Img", resourceCulture);
             }
         }
         
@@ -1660,8 +1638,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Restore_Img {
             get {
-                object obj = ResourceManager.GetObject("Restore_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Restore_Img", resourceCulture);
             }
         }
         
@@ -1706,8 +1683,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Reverted_Img {
             get {
-                object obj = ResourceManager.GetObject("Reverted_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Reverted_Img", resourceCulture);
             }
         }
         
@@ -1815,8 +1791,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Save_Img {
             get {
-                object obj = ResourceManager.GetObject("Save_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Save_Img", resourceCulture);
             }
         }
         
@@ -1879,8 +1854,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] ScheduledExecution_Img {
             get {
-                object obj = ResourceManager.GetObject("ScheduledExecution_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("ScheduledExecution_Img", resourceCulture);
             }
         }
         
@@ -1943,8 +1917,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Search_Img {
             get {
-                object obj = ResourceManager.GetObject("Search_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Search_Img", resourceCulture);
             }
         }
         

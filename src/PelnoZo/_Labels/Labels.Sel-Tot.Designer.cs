@@ -22,8 +22,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] SellCashBarrier_Img {
             get {
-                object obj = ResourceManager.GetObject("SellCashBarrier_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SellCashBarrier_Img", resourceCulture);
             }
         }
 
@@ -77,8 +76,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] SellPromo_Img {
             get {
-                object obj = ResourceManager.GetObject("SellPromo_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SellPromo_Img", resourceCulture);
             }
         }
 
@@ -132,8 +130,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] Send_Img {
             get {
-                object obj = ResourceManager.GetObject("Send_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("Send_Img", resourceCulture);
             }
         }
 
@@ -151,8 +148,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] SendLottery_Img {
             get {
-                object obj = ResourceManager.GetObject("SendLottery_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SendLottery_Img", resourceCulture);
             }
         }
 
@@ -176,8 +172,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] SendRT_Img {
             get {
-                object obj = ResourceManager.GetObject("SendRT_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SendRT_Img", resourceCulture);
             }
         }
 
@@ -195,8 +190,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] SendSync_Img {
             get {
-                object obj = ResourceManager.GetObject("SendSync_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SendSync_Img", resourceCulture);
             }
         }
 
@@ -208,8 +202,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] SendVariation_Img {
             get {
-                object obj = ResourceManager.GetObject("SendVariation_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SendVariation_Img", resourceCulture);
             }
         }
 
@@ -281,8 +274,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ServerConfig_Img {
             get {
-                object obj = ResourceManager.GetObject("ServerConfig_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("ServerConfig_Img", resourceCulture);
             }
         }
 
@@ -342,8 +334,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] ServerSlave_Img {
             get {
-                object obj = ResourceManager.GetObject("ServerSlave_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("ServerSlave_Img", resourceCulture);
             }
         }
 
@@ -373,8 +364,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] SetDiscountRows_Img {
             get {
-                object obj = ResourceManager.GetObject("SetDiscountRows_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SetDiscountRows_Img", resourceCulture);
             }
         }
 
@@ -398,8 +388,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] Settings_Img {
             get {
-                object obj = ResourceManager.GetObject("Settings_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("Settings_Img", resourceCulture);
             }
         }
 
@@ -681,15 +670,13 @@ namespace PelnoZo._Labels {
 
         public static byte[] SubAccount_Img {
             get {
-                object obj = ResourceManager.GetObject("SubAccount_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SubAccount_Img", resourceCulture);
             }
         }
 
         public static byte[] SubCategory_Img {
             get {
-                object obj = ResourceManager.GetObject("SubCategory_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SubCategory_Img", resourceCulture);
             }
         }
 
@@ -701,8 +688,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] SubTotal_Img {
             get {
-                object obj = ResourceManager.GetObject("SubTotal_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SubTotal_Img", resourceCulture);
             }
         }
 
@@ -738,15 +724,13 @@ namespace PelnoZo._Labels {
 
         public static byte[] SuppInvoice_Img {
             get {
-                object obj = ResourceManager.GetObject("SuppInvoice_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SuppInvoice_Img", resourceCulture);
             }
         }
 
         public static byte[] SuppInvoice_Img1 {
             get {
-                object obj = ResourceManager.GetObject("SuppInvoice_Img1", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SuppInvoice_Img1", resourceCulture);
             }
         }
 
@@ -824,8 +808,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] Suppliers_Img {
             get {
-                object obj = ResourceManager.GetObject("Suppliers_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("Suppliers_Img", resourceCulture);
             }
         }
 
@@ -867,8 +850,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] SuppPackingSlip_Img {
             get {
-                object obj = ResourceManager.GetObject("SuppPackingSlip_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SuppPackingSlip_Img", resourceCulture);
             }
         }
 
@@ -892,8 +874,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] SuppRefPromo_Img {
             get {
-                object obj = ResourceManager.GetObject("SuppRefPromo_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SuppRefPromo_Img", resourceCulture);
             }
         }
 
@@ -923,8 +904,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] SystemCommunications_Img {
             get {
-                object obj = ResourceManager.GetObject("SystemCommunications_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("SystemCommunications_Img", resourceCulture);
             }
         }
 
@@ -1074,8 +1054,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] TicketsDiscovery_Img {
             get {
-                object obj = ResourceManager.GetObject("TicketsDiscovery_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("TicketsDiscovery_Img", resourceCulture);
             }
         }
 
@@ -1087,8 +1066,7 @@ namespace PelnoZo._Labels {
 
         public static byte[] TicketsType_Img {
             get {
-                object obj = ResourceManager.GetObject("TicketsType_Img", resourceCulture);
-                return ((byte[]) (obj));
+                return (byte[])ResourceManager.GetObject("TicketsType_Img", resourceCulture);
             }
         }
 

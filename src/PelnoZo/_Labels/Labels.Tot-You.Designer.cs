@@ -169,8 +169,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Transfer_Img {
             get {
-                object obj = ResourceManager.GetObject("Transfer_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Transfer_Img", resourceCulture);
             }
         }
         
@@ -332,8 +331,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Undo_Img {
             get {
-                object obj = ResourceManager.GetObject("Undo_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Undo_Img", resourceCulture);
             }
         }
         
@@ -351,8 +349,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] UndoSend_Img {
             get {
-                object obj = ResourceManager.GetObject("UndoSend_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("UndoSend_Img", resourceCulture);
             }
         }
         
@@ -442,8 +439,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Update_Img {
             get {
-                object obj = ResourceManager.GetObject("Update_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Update_Img", resourceCulture);
             }
         }
         
@@ -533,8 +529,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] UserCashClosing_Img {
             get {
-                object obj = ResourceManager.GetObject("UserCashClosing_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("UserCashClosing_Img", resourceCulture);
             }
         }
         
@@ -597,8 +592,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Users_Img {
             get {
-                object obj = ResourceManager.GetObject("Users_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Users_Img", resourceCulture);
             }
         }
         
@@ -751,8 +745,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Vat_Img {
             get {
-                object obj = ResourceManager.GetObject("Vat_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Vat_Img", resourceCulture);
             }
         }
         
@@ -1391,8 +1384,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] WaitDot_Img {
             get {
-                object obj = ResourceManager.GetObject("WaitDot_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("WaitDot_Img", resourceCulture);
             }
         }
         
@@ -1482,8 +1474,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Warehouse_Img {
             get {
-                object obj = ResourceManager.GetObject("Warehouse_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Warehouse_Img", resourceCulture);
             }
         }
         
@@ -1501,8 +1492,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] WarehouseAdj_Img {
             get {
-                object obj = ResourceManager.GetObject("WarehouseAdj_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("WarehouseAdj_Img", resourceCulture);
             }
         }
         
@@ -1673,8 +1663,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] WinResize_Img {
             get {
-                object obj = ResourceManager.GetObject("WinResize_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("WinResize_Img", resourceCulture);
             }
         }
         
@@ -1692,8 +1681,7 @@ namespace PelnoZo._Labels {
         /// </summary>
         public static byte[] Withdrawal_Img {
             get {
-                object obj = ResourceManager.GetObject("Withdrawal_Img", resourceCulture);
-                return ((byte[])(obj));
+                return (byte[])ResourceManager.GetObject("Withdrawal_Img", resourceCulture);
             }
         }
         
